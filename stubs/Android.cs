@@ -42,8 +42,10 @@ namespace UnityEngine
 
         public T GetStatic<T>(string fieldName)
         {
-            object value = fieldName == "currentActivity" ? new AndroidJavaObject("com.unity3d.player.UnityPlayerActivity") : null;
-            if (fieldName == "LENGTH_SHORT")
+            object value = null;
+            if (fieldName == "currentActivity")
+                value = new AndroidJavaObject("com.unity3d.player.UnityPlayerActivity");
+            else if (fieldName == "LENGTH_SHORT")
                 value = 0;
             return value is T ? (T)value : default(T);
         }
