@@ -19,7 +19,7 @@ public class Social : MonoBehaviour {
     /// </summary>
     private void PolicyOnClick (string url)
     {
-        Application.OpenURL ("https://privacy-policy.example/quiz ");     
+        Application.OpenURL ("https://privacy-policy.example/quiz");     
     }  
         
     /// <summary>

@@ -65,7 +65,7 @@ public class SocialTests
         Screens.Load("Social");
         Screens.Click("Privacy Policy");
 
-        Assert.Equal(new[] { "https://privacy-policy.example/quiz " }, Application.openedURLs);
+        Assert.Equal(new[] { "https://privacy-policy.example/quiz" }, Application.openedURLs);
     }
 
     [Fact]
